@@ -1,4 +1,63 @@
 namespace XtremeSuiteControls {
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.Guid("6EBA667B-78E7-43C6-86D8-86AEAE0A8DB8")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface ISuiteControlsGlobalSettings {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(107)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        PropExchange CreatePropExchange();
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.Guid("979ECCA1-C8CA-4208-8745-AED60596640F")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface ITabControlItem {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(11)]
+        void Move(int Index);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(13)]
+        void GetRect(out int Left, out int Top, out int Right, out int Bottom);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(14)]
+        void EnsureVisible();
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.Guid("9B5A1316-97E2-45F4-B6D1-3932391E53A2")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface ITabManagerMargin {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(5)]
+        void SetRect(int Left, int Top, int Right, int Bottom);
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.Guid("2A656E11-5BB5-49FA-90B7-CACAF18C2228")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface ITabPaintManager {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(10)]
+        bool IsColorSupported(XTPTabColorStyle Color);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(20)]
+        void SetIconSize(int cx, int cy);
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("CB37A9CE-6D1E-403F-8608-6239FDA015AE")]
+    [System.Runtime.InteropServices.CoClass(typeof(ProgressBarClass))]
+    public interface ProgressBar : _DProgressBar, _DProgressBarEvents_Event {
+    }
+    
     /// <summary>
     /// Runtime-callable wrapper for the progress bar COM control. The interop layer creates the
     /// object from the Guid below, so that Guid and the interface list must match the registered
@@ -160,6 +219,12 @@ namespace XtremeSuiteControls {
         void EmptySection();
     }
     
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("C8E69442-04D2-40D5-9804-5B0597F9A629")]
+    [System.Runtime.InteropServices.CoClass(typeof(PushButtonClass))]
+    public interface PushButton : _DPushButton, _DPushButtonEvents_Event {
+    }
+    
     /// <summary>
     /// Wrapper for the push button control. It has the same licensing and event-interface rules as
     /// ProgressBarClass.
@@ -187,6 +252,12 @@ namespace XtremeSuiteControls {
         xtpButtonSplitDropDown = 3,
     }
     
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("807212F3-A277-47DA-8E39-CD5434D3CB93")]
+    [System.Runtime.InteropServices.CoClass(typeof(RadioButtonClass))]
+    public interface RadioButton : _DRadioButton, _DRadioButtonEvents_Event {
+    }
+    
     /// <summary>
     /// Attribute order has no effect; the Guid still identifies the COM class.
     /// </summary>
@@ -200,6 +271,12 @@ namespace XtremeSuiteControls {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(-552)]
         public virtual extern void AboutBox();
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("1691F9FA-49C7-4AFB-94F2-3CEDC20F250B")]
+    [System.Runtime.InteropServices.CoClass(typeof(ResizerClass))]
+    public interface Resizer : _DResizer, _DResizerEvents_Event {
     }
     
     [System.Runtime.InteropServices.Guid("333FC7D4-A6AC-46F6-A791-69522EC9F482")]
@@ -275,6 +352,12 @@ namespace XtremeSuiteControls {
         uint GetColor([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Section, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string KeyName);
     }
     
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("89A8B84D-F8F7-452A-A8C3-601350C43E32")]
+    [System.Runtime.InteropServices.CoClass(typeof(ScrollBarClass))]
+    public interface ScrollBar : _DScrollBar, _DScrollBarEvents_Event {
+    }
+    
     /// <summary>
     /// The default member here is "_Value", not "Value" as on the other controls. Code that uses
     /// the default member by name must follow this difference.
@@ -295,6 +378,12 @@ namespace XtremeSuiteControls {
     public enum ScrollBarOrientation : int {
         xtpScrollBarHorizontal = 0,
         xtpScrollBarVertical = 1,
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("5FCF276D-832F-4540-99CC-39CEB4C6A642")]
+    [System.Runtime.InteropServices.CoClass(typeof(SliderClass))]
+    public interface Slider : _DSlider, _DSliderEvents_Event {
     }
     
     /// <summary>
@@ -330,6 +419,12 @@ namespace XtremeSuiteControls {
         xtpSliderNoTicks = 3,
     }
     
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("6EBA667B-78E7-43C6-86D8-86AEAE0A8DB8")]
+    [System.Runtime.InteropServices.CoClass(typeof(SuiteControlsGlobalSettingsClass))]
+    public interface SuiteControlsGlobalSettings : ISuiteControlsGlobalSettings {
+    }
+    
     /// <summary>
     /// FAppObject with FPreDeclId marks a global application object of the type library. It is not
     /// licensed as a control.
@@ -347,6 +442,12 @@ namespace XtremeSuiteControls {
         [System.Runtime.InteropServices.DispId(107)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern PropExchange CreatePropExchange();
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("05F4C80E-706F-46FA-AEFB-548C2F6B8584")]
+    [System.Runtime.InteropServices.CoClass(typeof(TabControlClass))]
+    public interface TabControl : _DTabControl, _DTabControlEvents_Event {
     }
     
     /// <summary>
@@ -417,6 +518,12 @@ namespace XtremeSuiteControls {
     }
     
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("979ECCA1-C8CA-4208-8745-AED60596640F")]
+    [System.Runtime.InteropServices.CoClass(typeof(TabControlItemClass))]
+    public interface TabControlItem : ITabControlItem {
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("1DC3FB95-9808-4CBF-BAC2-F2455C8C8A46")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TabControlItemClass : ITabControlItem, TabControlItem {
@@ -436,6 +543,12 @@ namespace XtremeSuiteControls {
         public virtual extern void EnsureVisible();
     }
     
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("A6DCFC7F-B272-4649-8E47-60CC469F7491")]
+    [System.Runtime.InteropServices.CoClass(typeof(TabControlPageClass))]
+    public interface TabControlPage : _DTabControlPage, _DTabControlPageEvents_Event {
+    }
+    
     /// <summary>
     /// This class lacks FLicensed, unlike the other controls, so creating it needs no license key.
     /// </summary>
@@ -451,6 +564,12 @@ namespace XtremeSuiteControls {
     }
     
     [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("9B5A1316-97E2-45F4-B6D1-3932391E53A2")]
+    [System.Runtime.InteropServices.CoClass(typeof(TabManagerMarginClass))]
+    public interface TabManagerMargin : ITabManagerMargin {
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("E245C475-92F4-4AF7-9231-F158D1A035C3")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TabManagerMarginClass : ITabManagerMargin, TabManagerMargin {
@@ -460,6 +579,12 @@ namespace XtremeSuiteControls {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(5)]
         public virtual extern void SetRect(int Left, int Top, int Right, int Bottom);
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("2A656E11-5BB5-49FA-90B7-CACAF18C2228")]
+    [System.Runtime.InteropServices.CoClass(typeof(TabPaintManagerClass))]
+    public interface TabPaintManager : ITabPaintManager {
     }
     
     [System.Runtime.InteropServices.ComImport]
@@ -473,6 +598,12 @@ namespace XtremeSuiteControls {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(20)]
         public virtual extern void SetIconSize(int cx, int cy);
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("8D74CA34-A890-49D7-B759-04FE30E87A41")]
+    [System.Runtime.InteropServices.CoClass(typeof(TaskDialogClass))]
+    public interface TaskDialog : _DTaskDialog, _DTaskDialogEvents_Event {
     }
     
     /// <summary>
@@ -578,5 +709,241 @@ namespace XtremeSuiteControls {
         xtpTaskProgressBarNone = 0,
         xtpTaskProgressBarNormal = 1,
         xtpTaskProgressBarMarquee = 2,
+    }
+    
+    [System.Runtime.InteropServices.Guid("6333AEB6-B56E-48D1-82CF-4317F180B5FA")]
+    public enum XTPTabColorStyle : int {
+        xtpTabColorDefault = 0,
+    }
+    
+    [System.Runtime.InteropServices.Guid("D06E3728-E8A7-4734-97C2-377C5BDA86B1")]
+    public enum XTPTabNavigateButton : int {
+        xtpTabNavigateButtonLeft = 0,
+        xtpTabNavigateButtonRight = 1,
+        xtpTabNavigateButtonClose = 2,
+    }
+    
+    [System.Runtime.InteropServices.Guid("B1DDF560-4BC2-4B00-BDDF-42F0747F9DF4")]
+    public enum XTPTabNavigateButtonFlags : int {
+        xtpTabNavigateButtonNone = 0,
+        xtpTabNavigateButtonAutomatic = 1,
+        xtpTabNavigateButtonAlways = 2,
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.Guid("CB37A9CE-6D1E-403F-8608-6239FDA015AE")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _DProgressBar {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(-552)]
+        void AboutBox();
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(11)]
+        void RefreshBar();
+    }
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _DProgressBarEvents_Event {
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.Guid("C8E69442-04D2-40D5-9804-5B0597F9A629")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _DPushButton {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(-552)]
+        void AboutBox();
+    }
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _DPushButtonEvents_Event {
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.Guid("807212F3-A277-47DA-8E39-CD5434D3CB93")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _DRadioButton {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(-552)]
+        void AboutBox();
+    }
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _DRadioButtonEvents_Event {
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.Guid("1691F9FA-49C7-4AFB-94F2-3CEDC20F250B")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _DResizer {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(16)]
+        void AddControl([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, int x, int y, int Width, int Height);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(-552)]
+        void AboutBox();
+    }
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _DResizerEvents_Event {
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.Guid("89A8B84D-F8F7-452A-A8C3-601350C43E32")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _DScrollBar {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(-552)]
+        void AboutBox();
+    }
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _DScrollBarEvents_Event {
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.Guid("5FCF276D-832F-4540-99CC-39CEB4C6A642")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _DSlider {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(-552)]
+        void AboutBox();
+    }
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _DSliderEvents_Event {
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.Guid("05F4C80E-706F-46FA-AEFB-548C2F6B8584")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _DTabControl {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(1)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        TabControlItem InsertItem(int Index, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Caption, [System.Runtime.InteropServices.ComAliasName("stdole.OLE_HANDLE")] int Child, int Image);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(3)]
+        void SetImageList([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object ImageList);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(4)]
+        void RemoveItem(int Index);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(0)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        TabControlItem Item(int Index);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(6)]
+        void RemoveAll();
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(9)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        TabControlItem HitTest(int x, int y);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(13)]
+        void ShowNavigateButton(XTPTabNavigateButton Button, XTPTabNavigateButtonFlags Flags);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(15)]
+        void GetClientRect(out int Left, out int Top, out int Right, out int Bottom);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(-552)]
+        void AboutBox();
+    }
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _DTabControlEvents_Event {
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.Guid("A6DCFC7F-B272-4649-8E47-60CC469F7491")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _DTabControlPage {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(-552)]
+        void AboutBox();
+    }
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _DTabControlPageEvents_Event {
+    }
+    
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.Guid("8D74CA34-A890-49D7-B759-04FE30E87A41")]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _DTaskDialog {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(33)]
+        int ShowDialog();
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(34)]
+        void AddButton([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Text, int Id);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(35)]
+        void AddRadioButton([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Text, int Id);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(36)]
+        void Reset();
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(37)]
+        void EnableRadioButton(int Id, bool Enable);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(38)]
+        void EnableButton(int Id, bool Enable);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(39)]
+        void ClickButton(int Id);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(40)]
+        void ClickRadioButton(int Id);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(41)]
+        void SetProgressBarRange(int Min, int Max);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(42)]
+        void StartProgressBarMarquee(bool StartMarquee, int MilliSeconds);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(43)]
+        void AddInputBox();
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(49)]
+        bool CreateFromXML([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string XMLString, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Section, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Parameters);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(-552)]
+        void AboutBox();
+    }
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _DTaskDialogEvents_Event {
     }
 }
