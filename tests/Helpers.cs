@@ -17,5 +17,16 @@ namespace XtremeSuiteControls.Tests {
             }
             return output.ToString();
         }
+        
+        /// <summary>
+        /// Wraps a stand-in object in the project's class, so that calls reach it through the
+        /// interop declarations. The controls are licensed, so new cannot create them here: tests
+        /// begin behind that check. An interface that no class implements, as the native library
+        /// hands it out, is reached through a plain COM object (System.__ComObject).
+        /// </summary>
+        public static T Wrap<T>(object standIn) {
+            System.Type wrapper = typeof(T).IsInterface ? System.Type.GetTypeFromCLSID(typeof(T).GUID) : typeof(T);
+            return (T)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(System.Runtime.InteropServices.Marshal.GetIUnknownForObject(standIn), wrapper);
+        }
     }
 }
