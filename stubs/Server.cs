@@ -56,6 +56,7 @@ namespace XtremeSuiteControls.Stubs {
         /// The stand-in objects of the creatable classes that are not licensed.
         /// </summary>
         private static readonly System.Collections.Generic.Dictionary<System.Type, System.Func<object>> StandIns = new System.Collections.Generic.Dictionary<System.Type, System.Func<object>> {
+            { typeof(SuiteControlsGlobalSettingsClass), () => new SuiteControlsGlobalSettingsStub() },
             { typeof(TabControlPageClass), () => new TabControlPageStub() },
         };
         
